@@ -52,7 +52,7 @@ public sealed partial class PlaceOrderRequest : pb::IMessage<PlaceOrderRequest>
     /// <summary>
     /// یادداشت سفارش
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue Notes
+    public string Notes
     {
         get { return notes_; }
         set
@@ -119,7 +119,7 @@ public sealed partial class PlaceOrderResponse : pb::IMessage<PlaceOrderResponse
     /// <summary>
     /// آدرس پرداخت
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue PaymentUrl
+    public string PaymentUrl
     {
         get { return paymentUrl_; }
         set
@@ -150,7 +150,7 @@ public sealed partial class CompleteOrderPaymentRequest : pb::IMessage<CompleteO
     /// <summary>
     /// شناسه تراکنش
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TransactionId
+    public string TransactionId
     {
         get { return transactionId_; }
         set
@@ -236,7 +236,7 @@ public sealed partial class UpdateOrderStatusRequest : pb::IMessage<UpdateOrderS
     /// <summary>
     /// کد رهگیری پستی
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TrackingCode
+    public string TrackingCode
     {
         get { return trackingCode_; }
         set
@@ -248,7 +248,7 @@ public sealed partial class UpdateOrderStatusRequest : pb::IMessage<UpdateOrderS
     /// <summary>
     /// یادداشت مدیر
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue AdminNotes
+    public string AdminNotes
     {
         get { return adminNotes_; }
         set
@@ -427,7 +427,7 @@ public sealed partial class GetOrderByIdResponse : pb::IMessage<GetOrderByIdResp
     /// <summary>
     /// شماره تراکنش پرداخت
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TransactionId
+    public string TransactionId
     {
         get { return transactionId_; }
         set
@@ -452,7 +452,7 @@ public sealed partial class GetOrderByIdResponse : pb::IMessage<GetOrderByIdResp
     /// <summary>
     /// کد رهگیری پستی
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TrackingCode
+    public string TrackingCode
     {
         get { return trackingCode_; }
         set
@@ -464,7 +464,7 @@ public sealed partial class GetOrderByIdResponse : pb::IMessage<GetOrderByIdResp
     /// <summary>
     /// یادداشت سفارش
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue Notes
+    public string Notes
     {
         get { return notes_; }
         set
@@ -476,7 +476,7 @@ public sealed partial class GetOrderByIdResponse : pb::IMessage<GetOrderByIdResp
     /// <summary>
     /// یادداشت مدیر
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue AdminNotes
+    public string AdminNotes
     {
         get { return adminNotes_; }
         set
@@ -575,7 +575,7 @@ public sealed partial class AddressInfo : pb::IMessage<AddressInfo>
     /// <summary>
     /// شماره تماس
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue Phone
+    public string Phone
     {
         get { return phone_; }
         set
@@ -709,7 +709,7 @@ public sealed partial class GetUserOrdersRequest : pb::IMessage<GetUserOrdersReq
     /// <summary>
     /// فیلتر وضعیت پرداخت
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.BoolValue PaymentCompleted
+    public bool? PaymentCompleted
     {
         get { return paymentCompleted_; }
         set
@@ -721,7 +721,7 @@ public sealed partial class GetUserOrdersRequest : pb::IMessage<GetUserOrdersReq
     /// <summary>
     /// فیلتر وضعیت تحویل
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int32Value DeliveryStatus
+    public int? DeliveryStatus
     {
         get { return deliveryStatus_; }
         set
@@ -875,7 +875,7 @@ public sealed partial class OrderSummaryDto : pb::IMessage<OrderSummaryDto>
     /// <summary>
     /// کد رهگیری پستی
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TrackingCode
+    public string TrackingCode
     {
         get { return trackingCode_; }
         set
@@ -918,7 +918,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر شماره کاربر
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int64Value UserId
+    public long? UserId
     {
         get { return userId_; }
         set
@@ -930,7 +930,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر وضعیت پرداخت
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int32Value PaymentStatus
+    public int? PaymentStatus
     {
         get { return paymentStatus_; }
         set
@@ -942,7 +942,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر وضعیت تحویل
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int32Value DeliveryStatus
+    public int? DeliveryStatus
     {
         get { return deliveryStatus_; }
         set
@@ -954,7 +954,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر موبایل کاربر
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue UserMobile
+    public string UserMobile
     {
         get { return userMobile_; }
         set
@@ -966,7 +966,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر کد رهگیری
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TrackingCode
+    public string TrackingCode
     {
         get { return trackingCode_; }
         set
@@ -1002,7 +1002,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر مبلغ حداقل
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int64Value MinAmount
+    public long? MinAmount
     {
         get { return minAmount_; }
         set
@@ -1014,7 +1014,7 @@ public sealed partial class GetAllDiscountOrdersRequest : pb::IMessage<GetAllDis
     /// <summary>
     /// فیلتر مبلغ حداکثر
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int64Value MaxAmount
+    public long? MaxAmount
     {
         get { return maxAmount_; }
         set
@@ -1229,7 +1229,7 @@ public sealed partial class AdminOrderDto : pb::IMessage<AdminOrderDto>
     /// <summary>
     /// آدرس ارسال
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue ShippingAddress
+    public string ShippingAddress
     {
         get { return shippingAddress_; }
         set
@@ -1241,7 +1241,7 @@ public sealed partial class AdminOrderDto : pb::IMessage<AdminOrderDto>
     /// <summary>
     /// نام گیرنده
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue ReceiverName
+    public string ReceiverName
     {
         get { return receiverName_; }
         set
@@ -1253,7 +1253,7 @@ public sealed partial class AdminOrderDto : pb::IMessage<AdminOrderDto>
     /// <summary>
     /// موبایل گیرنده
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue ReceiverMobile
+    public string ReceiverMobile
     {
         get { return receiverMobile_; }
         set
@@ -1265,7 +1265,7 @@ public sealed partial class AdminOrderDto : pb::IMessage<AdminOrderDto>
     /// <summary>
     /// کد رهگیری پستی
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue TrackingCode
+    public string TrackingCode
     {
         get { return trackingCode_; }
         set
@@ -1277,7 +1277,7 @@ public sealed partial class AdminOrderDto : pb::IMessage<AdminOrderDto>
     /// <summary>
     /// یادداشت مدیر
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue AdminNote
+    public string AdminNote
     {
         get { return adminNote_; }
         set
@@ -1664,7 +1664,7 @@ public sealed partial class TopSellingProductDto : pb::IMessage<TopSellingProduc
     /// <summary>
     /// تصویر محصول
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue ImagePath
+    public string ImagePath
     {
         get { return imagePath_; }
         set
