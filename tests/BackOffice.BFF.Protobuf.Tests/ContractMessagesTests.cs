@@ -44,6 +44,18 @@ public class ContractMessagesTests
         }
     }
 
+    [Fact]
+    public void Wire_bytes_cut_short_are_refused_by_committed_and_generated_parsers()
+    {
+        var committed = new BackOffice.BFF.Products.Protobuf.Protos.Products.GetProductsResponse { Id = 5, Title = "Saffron" }.ToByteArray();
+        Assert.Throws<InvalidProtocolBufferException>(() =>
+            BackOffice.BFF.Products.Protobuf.Protos.Products.GetProductsResponse.Parser.ParseFrom(committed[..^1]));
+
+        var generated = new Mibera.BackOffice.BFF.PublicMessage.Protobuf.CreatePublicMessageRequest { Title = "Notice", Tags = { "all" } }.ToByteArray();
+        Assert.Throws<InvalidProtocolBufferException>(() =>
+            Mibera.BackOffice.BFF.PublicMessage.Protobuf.CreatePublicMessageRequest.Parser.ParseFrom(generated[..^1]));
+    }
+
     // A value that is never the field's default, so the field is written.
     private static object SampleValue(FieldDescriptor field) => field.FieldType switch
     {
