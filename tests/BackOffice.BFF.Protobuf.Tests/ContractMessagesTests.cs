@@ -56,6 +56,35 @@ public class ContractMessagesTests
             Mibera.BackOffice.BFF.PublicMessage.Protobuf.CreatePublicMessageRequest.Parser.ParseFrom(generated[..^1]));
     }
 
+    [Fact]
+    public void The_library_builds_again_once_a_committed_message_file_is_gone()
+    {
+        var root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(root, "BackOffice.BFF.Protobuf.csproj"))) root = Path.GetDirectoryName(root)!;
+        var copy = Directory.CreateTempSubdirectory("contracts").FullName;
+        foreach (var file in Directory.GetFiles(root, "*", SearchOption.AllDirectories)
+                     .Select(file => Path.GetRelativePath(root, file))
+                     .Where(file => file.EndsWith(".csproj") && !file.Contains(Path.DirectorySeparatorChar) || file.StartsWith("Common") || file.StartsWith("00")))
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(copy, file))!);
+            File.Copy(Path.Combine(root, file), Path.Combine(copy, file));
+        }
+
+        Assert.Equal(0, Build(copy));
+        File.Delete(Path.Combine(copy, "005_Products/src/Zenrirel/Products.Protobuf/gen/Protos/Products/Inventory.cs"));
+        Assert.Equal(0, Build(copy));
+        Directory.Delete(copy, recursive: true);
+    }
+
+    private static int Build(string directory)
+    {
+        using var build = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet", "build -nodeReuse:false -v q")
+            { WorkingDirectory = directory, RedirectStandardOutput = true })!;
+        build.StandardOutput.ReadToEnd();
+        build.WaitForExit();
+        return build.ExitCode;
+    }
+
     // A value that is never the field's default, so the field is written.
     private static object SampleValue(FieldDescriptor field) => field.FieldType switch
     {
