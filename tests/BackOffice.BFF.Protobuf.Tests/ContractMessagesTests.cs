@@ -71,7 +71,7 @@ public class ContractMessagesTests
         }
 
         Assert.Equal(0, Build(copy));
-        File.Delete(Path.Combine(copy, "005_Products/src/Zenrirel/Products.Protobuf/gen/Protos/Products/Inventory.cs"));
+        File.Delete(Path.Combine(copy, "005_Products/src/Products/BackOffice.BFF.Products.Protobuf/Protos/Products/Inventory.cs"));
         Assert.Equal(0, Build(copy));
         Directory.Delete(copy, recursive: true);
     }
