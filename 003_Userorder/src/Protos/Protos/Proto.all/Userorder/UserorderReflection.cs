@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace BackOffice.BFF.UserOrder.Protobuf.Protos.UserOrder {
 
-  /// <summary>Holder for reflection information generated from Userorder.proto</summary>
+  /// <summary>Holder for reflection information generated from userorder.proto</summary>
   public static class UserorderReflection {
     private static pbr::FileDescriptor descriptor;
     public static pbr::FileDescriptor Descriptor {
